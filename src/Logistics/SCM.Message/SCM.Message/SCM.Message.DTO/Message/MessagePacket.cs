@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace SCM.Message.DTO.Message
+{
+    public class MessagePacket
+    {
+        /// <summary>
+        /// 通知消息
+        /// </summary>
+        public List<MessageDetailQueryDTO> NoticeMessage { get; set; }
+
+        /// <summary>
+        /// 心跳消息
+        /// </summary>
+        public List<MsgDTO.DTOQueryPersonMsg> PushMessage { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using System;
+
+namespace SCM.Message.DTO.Message
+{
+    public class UserGroupUserQueryDTO
+    {
+        [DTOQuery(IsHidden = true)]
+        public string GUID { get; set; }
+
+        [DTOQuery(IsHidden = true)]
+        public string SENDEE_GROUP_GID { get; set; }
+
+        public string USER_ID { get; set; }
+
+        public string CREATED_BY { get; set; }
+
+        public DateTime? CREATED_DATE { get; set; }
+
+        [DTOQuery(IsHidden = true)]
+        public DateTime? UPDATED_DATE { get; set; }
+
+        [DTOQuery(IsHidden = true)]
+        public string UPDATED_BY { get; set; }
+    }
+}

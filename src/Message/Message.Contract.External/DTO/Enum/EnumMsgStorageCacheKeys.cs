@@ -1,0 +1,8 @@
+namespace SCM.Message.DTO.Enum;
+
+public static class EnumMsgStorageCacheKeys
+{
+    public const string FlushJobLockerKey = "MsgStorageMonitor:FlushJobLock";
+
+    public const string AggregatedStatsHashKey = "MsgStorageMonitor:AggregatedStats";
+}

@@ -1,0 +1,11 @@
+namespace SCM.Message.DTO.EventExcuteProcess
+{
+    /// <summary>
+    /// 请求类型
+    /// </summary>
+    public enum AlertButtonType
+    {
+        Api,
+        Curl
+    }
+}

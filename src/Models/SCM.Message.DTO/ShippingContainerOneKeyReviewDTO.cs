@@ -1,0 +1,7 @@
+namespace SCM.Message.DTO.WMSDTO
+{
+    public class ShippingContainerOneKeyReviewDTO :WmsApiBaseDTO
+    {
+        public string ShippingContainerIds { get; set; }
+    }
+}

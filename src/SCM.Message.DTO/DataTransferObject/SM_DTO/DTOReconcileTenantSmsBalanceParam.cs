@@ -1,0 +1,9 @@
+using Quantum.StandardLib.Wgi.WebExt.ElasticSearch;
+
+namespace SCM.Message.DTO.SMDTO
+{
+    public class DTOReconcileTenantSmsBalanceParam
+    {
+       
+    }
+}

@@ -1,0 +1,10 @@
+using Quantum.FrameWorkCore.Client.Model;
+
+namespace SCM.Message.DTO.Version
+{
+    public class VersionDto
+    {   
+        public string SysName { get; set; }
+        public string SysVersion { get; set; }
+    }
+}

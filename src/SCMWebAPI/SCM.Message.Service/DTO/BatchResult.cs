@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace SCM.Message.DTO
+{
+    public class BatchResult
+    {
+        public List<BatchDealResult> Result { set; get; }
+    }
+}

@@ -1,0 +1,54 @@
+namespace SCM.Message.DTO
+{
+    /// <summary>
+    /// 用户自定义接口的参数
+    /// </summary>
+    public class CustomEventDTO
+    {
+        public string EVENT_CODE { get; set; }
+
+        public string TRANSACTION_ID { get; set; }
+
+        public string UDF1 { get; set; }
+
+        public string UDF2 { get; set; }
+
+        public string UDF3 { get; set; }
+
+        public string UDF4 { get; set; }
+
+        public string UDF5 { get; set; }
+
+        public string UDF6 { get; set; }
+
+        public string UDF7 { get; set; }
+
+        public string UDF8 { get; set; }
+
+        public string UDF9 { get; set; }
+
+        public string UDF10 { get; set; }
+
+        public string UDF11 { get; set; }
+
+        public string UDF12 { get; set; }
+
+        public string UDF13 { get; set; }
+
+        public string UDF14 { get; set; }
+
+        public string UDF15 { get; set; }
+
+        public string UDF16 { get; set; }
+
+        public string UDF17 { get; set; }
+
+        public string UDF18 { get; set; }
+
+        public string UDF19 { get; set; }
+
+        public string UDF20 { get; set; }
+
+
+    }
+}

@@ -1,0 +1,21 @@
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Quantum.FrameWorkCore.StandardLib.AttributeTool;
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using SCM.Contract.Common;
+using SCM.Contract.Common.ConvertValue;
+using SCM.Contract.ConvertValue.Message;
+using SCM.Message.DTO.EventExcuteProcess.Components;
+
+namespace SCM.Message.DTO.FiltrationCondition
+{
+    /// <summary>
+    /// 交易模板跳转的辅助参数
+    /// </summary>
+    public class ProcessModel
+    {
+        public string TM_ID { get; set; }
+        public string SP_ID { get; set; }
+        public string CUSTOMER_ID { get; set; }
+    }
+}
