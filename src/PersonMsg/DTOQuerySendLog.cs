@@ -1,6 +1,4 @@
-using Quantum.FrameWorkCore.EFEx.EntityOperate;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.CommonStruct;
 using Quantum.FrameWorkCore.WebUI;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;

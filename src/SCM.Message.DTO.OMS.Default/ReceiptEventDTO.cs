@@ -1,5 +1,3 @@
-using Quantum.DDD.WebApi;
-using Quantum.Framework.WebApp;
 using System;
 
 namespace SCM.Message.DTO.OMS.Default

@@ -1,4 +1,3 @@
-using Quantum.DDD.WebApi;
 using System;
 
 namespace SCM.Message.DTO.OMS.Default

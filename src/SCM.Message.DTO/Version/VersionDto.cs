@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.Client.Model;
 
 namespace SCM.Message.DTO.Version
 {

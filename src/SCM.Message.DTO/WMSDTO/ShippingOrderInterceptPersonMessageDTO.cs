@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using SCM.Contract.Common.Interface;
 using SCM.Message.DTO.WMSDTO.CustomsDeclaration.Jalvavia;
 using SCM.Message.DTO.WMSDTO.CustomsDeclaration.SolvaDor;
 using SCM.Message.DTO.WMSDTO.CustomsDeclaration.Sony;
@@ -13,7 +12,6 @@ using SCM.Message.DTO.WMSDTO.CustomsDeclaration.PELRIREL;
 using SCM.Message.DTO.WMSDTO.CustomsDeclaration.Torbeza;
 using SCM.Message.DTO.WMSDTO.CustomsDeclaration.Mitano;
 using SCM.Message.DTO.Version;
-using Quantum.FrameWorkCore.WebApp.Param;
 
 namespace SCM.Message.DTO.WMSDTO
 {

@@ -1,5 +1,4 @@
 using System;
-using Quantum.FrameWorkCore.ObjectCopy;
 using System.Runtime.Serialization;
 
 namespace SCM.Message.DTO.Model

@@ -1,4 +1,4 @@
-using SCM.Message.DTO.MsgDTO;
+using DTOEventLog = SCM.Message.DTO.EventLog.DTOQueryEventLog;
 using System.Collections.Generic;
 
 namespace SCM.Message.DTO.AsyncJob

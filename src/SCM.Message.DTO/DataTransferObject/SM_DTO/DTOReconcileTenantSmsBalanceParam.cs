@@ -1,4 +1,3 @@
-using Quantum.StandardLib.Wgi.WebExt.ElasticSearch;
 
 namespace SCM.Message.DTO.SMDTO
 {

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
-using Aras.Service.SCM.Dto.ConvertValue;
 
 namespace SCM.Message.DTO.AMS
 {

@@ -1,6 +1,4 @@
-using Aras.Service.SCM.Dto.Common;
 using Newtonsoft.Json;
-using Quantum.Framework.Core.StandardLib.Message.Consumer.AWS;
 using SCM.Message.DTO.AMS;
 using System;
 using System.ComponentModel.DataAnnotations;

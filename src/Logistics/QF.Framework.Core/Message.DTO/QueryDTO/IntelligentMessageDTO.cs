@@ -1,4 +1,5 @@
 using SCM.Message.DTO.EventExcuteProcess;
+using IntelligentAlent = SCM.Message.DTO.EventExcuteProcess.IntelligentAlent;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

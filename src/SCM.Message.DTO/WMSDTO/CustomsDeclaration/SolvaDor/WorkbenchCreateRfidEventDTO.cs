@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Quantum.FrameWorkCore.WebApp.Param;
 
 namespace SCM.Message.DTO.WMSDTO.CustomsDeclaration.SolvaDor
 {

@@ -12,6 +12,6 @@ namespace SCM.Message.DTO.Message
         /// <summary>
         /// 心跳消息
         /// </summary>
-        public List<MsgDTO.DTOQueryPersonMsg> PushMessage { get; set; }
+        public List<PersonMsg.DTOQueryPersonMsg> PushMessage { get; set; }
     }
 }

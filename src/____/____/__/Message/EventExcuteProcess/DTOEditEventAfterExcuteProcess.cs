@@ -1,14 +1,10 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
-using Quantum.Framework.Core.StandardLib;
 using Quantum.FrameWorkCore.StandardLib.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using SCM.Contract.Common;
-using SCM.Contract.Common.ConvertValue;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.Message;
-using SCM.Message.DTO.EventExcuteProcess.Components;
 
 namespace SCM.Message.DTO.EventExcuteProcess
 {

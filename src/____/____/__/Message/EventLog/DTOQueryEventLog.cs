@@ -1,8 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using SCM.Contract.Common;
-using SCM.Contract.Common.ConvertValue;
 using SCM.Contract.ConvertValue.Message;
-using SCM.Message.DTO.EventExcuteProcess.Components;
 using System;
 
 namespace SCM.Message.DTO.EventLog

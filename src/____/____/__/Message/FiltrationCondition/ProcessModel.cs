@@ -2,10 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.StandardLib.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using SCM.Contract.Common;
-using SCM.Contract.Common.ConvertValue;
 using SCM.Contract.ConvertValue.Message;
-using SCM.Message.DTO.EventExcuteProcess.Components;
 
 namespace SCM.Message.DTO.FiltrationCondition
 {
