@@ -1,0 +1,35 @@
+using System.Runtime.Serialization;
+using SCM.Message.DTO.Model;
+using Xunit;
+
+namespace SCM.Message.DTO.Tests
+{
+    /// <summary>
+    /// 兼容旧 WCF 的模型经 DataContractSerializer 往返
+    /// </summary>
+    public class ModelContractTests
+    {
+        [Fact]
+        public void EventLog_RoundTripsUnderLegacyContract()
+        {
+            var log = new event_log { GUID = "G1", PROCESS_COUNT = 2 };
+            log.event_excute_error.Add(new event_excute_error { GUID = "E1", EXCUTE_DATE = new DateTime(2026, 1, 2) });
+
+            var serializer = new DataContractSerializer(typeof(event_log));
+            using var stream = new MemoryStream();
+            serializer.WriteObject(stream, log);
+            string xml = System.Text.Encoding.UTF8.GetString(stream.ToArray());
+            Assert.Contains("http://schemas.datacontract.org/2004/07/SCM.Message.Model.Models", xml);
+            Assert.Contains("_x003C_GUID_x003E_k__BackingField", xml);
+
+            stream.Position = 0;
+            var back = (event_log)serializer.ReadObject(stream);
+            Assert.Equal("G1", back.GUID);
+            Assert.Equal(2, back.PROCESS_COUNT);
+            Assert.Equal("", back.SYS_ID);
+            event_excute_error error = Assert.Single(back.event_excute_error);
+            Assert.Equal("", error.EVENT_ID);
+            Assert.Equal(new DateTime(2026, 1, 2), error.EXCUTE_DATE);
+        }
+    }
+}
