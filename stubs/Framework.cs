@@ -1,5 +1,4 @@
 // 替身：厂商框架 Quantum.FrameWorkCore 中 src/ 用到的其余类型，非原实现。
-using System.Threading;
 
 namespace Quantum.FrameWorkCore.StandardLib.AttributeTool
 {

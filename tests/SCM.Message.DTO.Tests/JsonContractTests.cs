@@ -46,10 +46,11 @@ namespace SCM.Message.DTO.Tests
         [InlineData(-5, 5)]
         [InlineData(0, null)]
         [InlineData(2, null)]
-        public void DeadlineDays_OnlyForPastDeadline(int offset, int? expected)
+        [InlineData(null, null)]
+        public void DeadlineDays_OnlyForPastDeadline(int? offset, int? expected)
         {
-            Assert.Equal(expected, new PendingMessageQueryDTO { DEADLINE = DateTime.Today.AddDays(offset).AddHours(9) }.DEADLINE_DAYS);
-            Assert.Null(new PendingMessageEditDTO().DEADLINE_DAYS);
+            DateTime? deadline = offset.HasValue ? DateTime.Today.AddDays(offset.Value).AddHours(9) : null;
+            Assert.Equal(expected, new PendingMessageQueryDTO { DEADLINE = deadline }.DEADLINE_DAYS);
         }
 
         [Fact]
