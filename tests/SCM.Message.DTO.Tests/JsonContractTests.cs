@@ -3,6 +3,7 @@ using SCM.Message.DTO.EventExcuteProcess;
 using SCM.Message.DTO.EventExcuteProcess.IntelligentAlent;
 using SCM.Message.DTO.OMS.Default;
 using SCM.Message.DTO.QueryDTO;
+using SCM.Message.DTO.WMSDTO;
 using Xunit;
 
 namespace SCM.Message.DTO.Tests
@@ -80,6 +81,11 @@ namespace SCM.Message.DTO.Tests
             PurchaseOrderEventDTO back = Newtonsoft.Json.JsonConvert.DeserializeObject<PurchaseOrderEventDTO>(json);
             Assert.Equal(order.RequestDeliveryDate, back.RequestDeliveryDate);
             Assert.Equal("P1", back.PurchaseId);
+
+            var transfer = new InvTransferMessageDTO { TRANSFER_ID = "TR1", LineIds = new List<decimal> { 1, 2 }, PickIds = new List<string> { "PK1" } };
+            InvTransferMessageDTO read = Newtonsoft.Json.JsonConvert.DeserializeObject<InvTransferMessageDTO>(Newtonsoft.Json.JsonConvert.SerializeObject(transfer));
+            Assert.Equal(new List<decimal> { 1, 2 }, read.LineIds);
+            Assert.Equal("PK1", Assert.Single(read.PickIds));
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Security.Principal;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Message.DTO.EventExcuteProcess;
+using SCM.Message.DTO.Message;
 using SCM.Message.DTO.PersonMsg;
 using SCM.Message.DTO.SMDTO;
 using SCM.Message.DTO.WMSDTO;
@@ -22,6 +23,7 @@ namespace SCM.Message.DTO.Tests
             Assert.Equal("智能预警", edit.GroupName);
             Assert.Equal(DTOEditAttribute.ControlType.textBox, edit.CType);
             Assert.Equal(620, edit.Width);
+            Assert.Equal(CharacterType.None, typeof(MessageEditDTO).GetProperty("TITLE").GetCustomAttribute<DTOEditAttribute>().CharacterType);
 
             ConvertValueAttribute convert = typeof(DTOEditEventAfterExcuteProcess).GetProperty("ALERT_PRIORITY").GetCustomAttribute<ConvertValueAttribute>();
             Assert.Equal(typeof(IPublicSysCodeConvert), convert.ConvertType);

@@ -31,5 +31,20 @@ namespace SCM.Message.DTO.Tests
             Assert.Equal("", error.EVENT_ID);
             Assert.Equal(new DateTime(2026, 1, 2), error.EXCUTE_DATE);
         }
+
+        [Fact]
+        public void SumInfo_KeepsItsCountsThroughLegacyContract()
+        {
+            var serializer = new DataContractSerializer(typeof(sum_info));
+            using var stream = new MemoryStream();
+            serializer.WriteObject(stream, new sum_info { TTID = "T1", PROCESS_OK = 5, CREATED_DATE = new DateTime(2026, 1, 2) });
+            Assert.Contains("_x003C_PROCESS_OK_x003E_k__BackingField", System.Text.Encoding.UTF8.GetString(stream.ToArray()));
+
+            stream.Position = 0;
+            var back = (sum_info)serializer.ReadObject(stream);
+            Assert.Equal("T1", back.TTID);
+            Assert.Equal(5, back.PROCESS_OK);
+            Assert.Equal(new DateTime(2026, 1, 2), back.CREATED_DATE);
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace SCM.Message.DTO.Message
 
         [DataMember]
         [Required]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.TextBox, CharacterType = CharacterType.Integer)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.TextBox)]
         public string TITLE { get; set; }
 
 

@@ -18,11 +18,11 @@ namespace SCM.Message.DTO.WMSDTO
         /// <summary>
         /// 新增
         /// </summary>
-        private List<decimal> LineIds { get; set; }
+        public List<decimal> LineIds { get; set; }
         /// <summary>
         /// 新增
         /// </summary>
-        private List<string> PickIds { get; set; }
+        public List<string> PickIds { get; set; }
         /// <summary>
         /// 新增
         /// </summary>
