@@ -15,15 +15,10 @@ namespace SCM.Message.DTO.Tests
             var log = new event_log { GUID = "G1", PROCESS_COUNT = 2 };
             log.event_excute_error.Add(new event_excute_error { GUID = "E1", EXCUTE_DATE = new DateTime(2026, 1, 2) });
 
-            var serializer = new DataContractSerializer(typeof(event_log));
-            using var stream = new MemoryStream();
-            serializer.WriteObject(stream, log);
-            string xml = System.Text.Encoding.UTF8.GetString(stream.ToArray());
+            var (xml, back) = RoundTrip(log);
             Assert.Contains("http://schemas.datacontract.org/2004/07/SCM.Message.Model.Models", xml);
             Assert.Contains("_x003C_GUID_x003E_k__BackingField", xml);
 
-            stream.Position = 0;
-            var back = (event_log)serializer.ReadObject(stream);
             Assert.Equal("G1", back.GUID);
             Assert.Equal(2, back.PROCESS_COUNT);
             Assert.Equal("", back.SYS_ID);
@@ -35,16 +30,21 @@ namespace SCM.Message.DTO.Tests
         [Fact]
         public void SumInfo_KeepsItsCountsThroughLegacyContract()
         {
-            var serializer = new DataContractSerializer(typeof(sum_info));
-            using var stream = new MemoryStream();
-            serializer.WriteObject(stream, new sum_info { TTID = "T1", PROCESS_OK = 5, CREATED_DATE = new DateTime(2026, 1, 2) });
-            Assert.Contains("_x003C_PROCESS_OK_x003E_k__BackingField", System.Text.Encoding.UTF8.GetString(stream.ToArray()));
+            var (xml, back) = RoundTrip(new sum_info { TTID = "T1", PROCESS_OK = 5, CREATED_DATE = new DateTime(2026, 1, 2) });
+            Assert.Contains("_x003C_PROCESS_OK_x003E_k__BackingField", xml);
 
-            stream.Position = 0;
-            var back = (sum_info)serializer.ReadObject(stream);
             Assert.Equal("T1", back.TTID);
             Assert.Equal(5, back.PROCESS_OK);
             Assert.Equal(new DateTime(2026, 1, 2), back.CREATED_DATE);
+        }
+
+        private static (string Xml, T Back) RoundTrip<T>(T value)
+        {
+            var serializer = new DataContractSerializer(typeof(T));
+            using var stream = new MemoryStream();
+            serializer.WriteObject(stream, value);
+            stream.Position = 0;
+            return (System.Text.Encoding.UTF8.GetString(stream.ToArray()), (T)serializer.ReadObject(stream));
         }
     }
 }
