@@ -33,6 +33,16 @@ namespace SCM.Message.DTO.Enum
                     return "短信";
                 case "4":
                     return "微信";
+                case "5":
+                    return "公告";
+                case "6":
+                    return "自定义";
+                case "7":
+                    return "WebHook";
+                case "8":
+                    return "智能预警";
+                case "9":
+                    return "企业微信";
                 default:
                     return "未知";
             }

@@ -57,6 +57,7 @@ namespace SCM.Message.DTO.Tests
         public void GetNameByID_NamesChannelOrUnknown()
         {
             Assert.Equal("短信", MessageType.GetNameByID(MessageType.SMS));
+            Assert.Equal("企业微信", MessageType.GetNameByID(MessageType.WeCom));
             Assert.Equal("未知", MessageType.GetNameByID("99"));
         }
     }
